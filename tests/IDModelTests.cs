@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using Xunit;
 
 namespace Utility.Model.Tests
