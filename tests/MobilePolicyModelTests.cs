@@ -45,7 +45,7 @@ namespace Utility.Model.Tests
         public void LimitsAreConvertedToBytes(string limit, string unit, long expected)
         {
             CultureInfo culture = CultureInfo.CurrentCulture;
-            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             try
             {
                 MobilePolicyModel policy = new MobilePolicyModel

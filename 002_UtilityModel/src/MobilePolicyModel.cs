@@ -308,9 +308,8 @@ namespace Utility.Model
 				long longLimit = 0;
 				if (!string.IsNullOrWhiteSpace(this.WarningLimit))
 				{
-					// Parsed with the current culture, so a decimal separator that culture does
-					// not accept leaves the value at 0.
-					Double.TryParse(this.WarningLimit, out _warningLimit);
+					// Parsed with the invariant culture, so the decimal separator is a dot on every machine.
+					Double.TryParse(this.WarningLimit, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out _warningLimit);
 					if (this.WarningLimitTypeProp == (int)DataUnit.MB)
 					{
 						return UtilityClass.ConvertToBytes(_warningLimit, DataUnit.MB);
@@ -335,7 +334,7 @@ namespace Utility.Model
 				long longLimit = 0;
 				if (!string.IsNullOrWhiteSpace(this.ThresholdLimit))
 				{
-					Double.TryParse(this.ThresholdLimit, out _thresholdLimit);
+					Double.TryParse(this.ThresholdLimit, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out _thresholdLimit);
 					if (this.ThresholdLimitTypeProp == (int)DataUnit.MB)
 					{
 						return UtilityClass.ConvertToBytes(_thresholdLimit, DataUnit.MB);
