@@ -199,12 +199,12 @@ namespace Utility.Model
 		{
 			get
 			{
-				int _nDataUsageCycle = -1;
+				int dataUsageCycle = -1;
 				if (!string.IsNullOrWhiteSpace(this.DataUsageCycle))
 				{
-					int.TryParse(this.DataUsageCycle, out _nDataUsageCycle);
+					int.TryParse(this.DataUsageCycle, out dataUsageCycle);
 				}
-				return _nDataUsageCycle;
+				return dataUsageCycle;
 			}
 		}
 		/// <summary>
@@ -215,12 +215,12 @@ namespace Utility.Model
 		{
 			get
 			{
-				int _nCustomNoOfDays = -1;
+				int customNoOfDays = -1;
 				if (!string.IsNullOrWhiteSpace(this.CustomNoOfDays))
 				{
-					int.TryParse(this.CustomNoOfDays, out _nCustomNoOfDays);
+					int.TryParse(this.CustomNoOfDays, out customNoOfDays);
 				}
-				return _nCustomNoOfDays;
+				return customNoOfDays;
 			}
 		}
 		/// <summary>
@@ -231,12 +231,12 @@ namespace Utility.Model
 		{
 			get
 			{
-				int _nWarningLimitType = -1;
+				int warningLimitType = -1;
 				if (!string.IsNullOrWhiteSpace(this.WarningLimitType))
 				{
-					int.TryParse(this.WarningLimitType, out _nWarningLimitType);
+					int.TryParse(this.WarningLimitType, out warningLimitType);
 				}
-				return _nWarningLimitType;
+				return warningLimitType;
 			}
 		}
 		[XmlIgnore]
@@ -244,12 +244,12 @@ namespace Utility.Model
 		{
 			get
 			{
-				int _nThresholdLimitType = -1;
+				int thresholdLimitType = -1;
 				if (!string.IsNullOrWhiteSpace(this.ThresholdLimitType))
 				{
-					int.TryParse(this.ThresholdLimitType, out _nThresholdLimitType);
+					int.TryParse(this.ThresholdLimitType, out thresholdLimitType);
 				}
-				return _nThresholdLimitType;
+				return thresholdLimitType;
 			}
 		}
 		/// <summary>
@@ -261,15 +261,15 @@ namespace Utility.Model
 		{
 			get
 			{
-				int _dataUsageCycleDay = 0;
-				if (((this.DataUsageCycleProp == (int)Utility.Enums.DataUsageCycle.Weekly) || (this.DataUsageCycleProp == (int)Utility.Enums.DataUsageCycle.Monthly)))
+				int cycleDay = 0;
+				if ((this.DataUsageCycleProp == (int)Utility.Enums.DataUsageCycle.Weekly) || (this.DataUsageCycleProp == (int)Utility.Enums.DataUsageCycle.Monthly))
 				{
 					if (!string.IsNullOrWhiteSpace(this.DataUsageCycleDay))
 					{
-						int.TryParse(this.DataUsageCycleDay, out _dataUsageCycleDay);
+						int.TryParse(this.DataUsageCycleDay, out cycleDay);
 					}
 				}
-				return _dataUsageCycleDay;
+				return cycleDay;
 			}
 		}
 
@@ -282,16 +282,16 @@ namespace Utility.Model
 		{
 			get
 			{
-				DateTime _dataUsageCycleDay = DateTime.MinValue;
-				if ((this.DataUsageCycleProp == (int)Utility.Enums.DataUsageCycle.CustomDate))
+				DateTime customDate = DateTime.MinValue;
+				if (this.DataUsageCycleProp == (int)Utility.Enums.DataUsageCycle.CustomDate)
 				{
 					if (!string.IsNullOrWhiteSpace(this.DataUsageCycleDay))
 					{
                         DateTime.TryParseExact(this.DataUsageCycleDay, "MM/dd/yyyy", CultureInfo.InvariantCulture,
-                                           DateTimeStyles.None, out _dataUsageCycleDay);
+                                           DateTimeStyles.None, out customDate);
 					}
 				}
-				return _dataUsageCycleDay;
+				return customDate;
 			}
 		}
 
@@ -304,22 +304,21 @@ namespace Utility.Model
 		{
 			get
 			{
-				Double _warningLimit = 0;
-				long longLimit = 0;
+				Double warningLimit = 0;
 				if (!string.IsNullOrWhiteSpace(this.WarningLimit))
 				{
 					// Parsed with the invariant culture, so the decimal separator is a dot on every machine.
-					Double.TryParse(this.WarningLimit, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out _warningLimit);
+					Double.TryParse(this.WarningLimit, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out warningLimit);
 					if (this.WarningLimitTypeProp == (int)DataUnit.MB)
 					{
-						return UtilityClass.ConvertToBytes(_warningLimit, DataUnit.MB);
+						return UtilityClass.ConvertToBytes(warningLimit, DataUnit.MB);
 					}
 					else if (this.WarningLimitTypeProp == (int)DataUnit.GB)
 					{
-						return UtilityClass.ConvertToBytes(_warningLimit, DataUnit.GB);
+						return UtilityClass.ConvertToBytes(warningLimit, DataUnit.GB);
 					}
 				}
-				return longLimit;
+				return 0;
 			}
 		}
 		/// <summary>
@@ -330,21 +329,20 @@ namespace Utility.Model
 		{
 			get
 			{
-				Double _thresholdLimit = 0;
-				long longLimit = 0;
+				Double thresholdLimit = 0;
 				if (!string.IsNullOrWhiteSpace(this.ThresholdLimit))
 				{
-					Double.TryParse(this.ThresholdLimit, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out _thresholdLimit);
+					Double.TryParse(this.ThresholdLimit, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out thresholdLimit);
 					if (this.ThresholdLimitTypeProp == (int)DataUnit.MB)
 					{
-						return UtilityClass.ConvertToBytes(_thresholdLimit, DataUnit.MB);
+						return UtilityClass.ConvertToBytes(thresholdLimit, DataUnit.MB);
 					}
 					else if (this.ThresholdLimitTypeProp == (int)DataUnit.GB)
 					{
-						return UtilityClass.ConvertToBytes(_thresholdLimit, DataUnit.GB);
+						return UtilityClass.ConvertToBytes(thresholdLimit, DataUnit.GB);
 					}
 				}
-				return longLimit;
+				return 0;
 			}
 		}
 		#endregion
