@@ -25,9 +25,7 @@ namespace Utility.Model
             this.SentWiFi = 0;
             this.ReceivedWiFi = 0;
             this.SentMobile = 0;
-            // ReceivedWiFi is assigned twice, so ReceivedMobile keeps its default of zero rather
-            // than being set here.
-            this.ReceivedWiFi = 0;
+            this.ReceivedMobile = 0;
         }
 
         /// <summary>
